@@ -22,14 +22,13 @@ public class MiteraJson
   public string getFeild(string strFeild)
   {
     string feild = string.Empty;
-    // Drops the first and last characters, then two more, so braces and the closing quote go.
+    // Drops the first character, then the last, so only the braces go.
     feild = str.Substring(1, str.Length - 1);
-    feild = feild.Substring(0, feild.Length - 2);
+    feild = feild.Substring(0, feild.Length - 1);
     string[] feilds = feild.Split(',');
     foreach (string feildVal in feilds)
     {
-      // Matches the quoted key anywhere in the pair, including inside a value.
-      if (feildVal.Contains("\"" + strFeild + "\""))
+      if (feildVal.StartsWith("\"" + strFeild + "\":"))
       {
         string[] vals = feildVal.Split(':');
         string val = vals[1];
@@ -38,8 +37,7 @@ public class MiteraJson
         return val;
       }
     }
-    // With no match, returns the trimmed body rather than an empty string.
-    return feild;
+    return string.Empty;
 
   }
   public void addFeild(string key, string value)
