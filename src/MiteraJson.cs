@@ -30,7 +30,7 @@ public class MiteraJson
     {
       if (feildVal.StartsWith("\"" + strFeild + "\":"))
       {
-        string[] vals = feildVal.Split(':');
+        string[] vals = feildVal.Split(':', 2);
         string val = vals[1];
         val = val.Substring(1, val.Length - 1);
         val = val.Substring(0, val.Length - 1);

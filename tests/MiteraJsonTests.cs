@@ -18,10 +18,12 @@ public class MiteraJsonTests
     MiteraJson json = new MiteraJson();
     json.addFeild("kind", "name");
     json.addFeild("name", "sword");
+    json.addFeild("time", "10:30");
     json.addFeild("level", "30");
     MiteraJson read = new MiteraJson(json.jsonToString());
     Assert.Equal("name", read.getFeild("kind"));
     Assert.Equal("sword", read.getFeild("name"));
+    Assert.Equal("10:30", read.getFeild("time"));
     Assert.Equal("30", read.getFeild("level"));
   }
 
