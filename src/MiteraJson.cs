@@ -48,9 +48,9 @@ public class MiteraJson
   public string jsonToString()
   {
     string feild = string.Empty;
-    foreach (KeyValuePair<string, string> nama in dic)
+    foreach (KeyValuePair<string, string> pair in dic)
     {
-      feild = feild + "\"" + nama.Key + "\":\"" + nama.Value + "\",";
+      feild = feild + "\"" + pair.Key + "\":\"" + pair.Value + "\",";
 
     }
     // Throws when no field was added, since the text is still empty.
